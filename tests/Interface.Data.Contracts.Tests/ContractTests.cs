@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DHI.Flooding.Interface.DataModule;
 using Xunit;
 
 namespace DHI.Flooding.Interface.DataModule.Tests
