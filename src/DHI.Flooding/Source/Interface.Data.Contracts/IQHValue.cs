@@ -1,5 +1,3 @@
-using DHI.Flooding.Interface.DataModule;
-
 namespace DHI.Flooding.Interface.DataModule
 {
     /// <summary>
