@@ -5,18 +5,15 @@ namespace DHI.Flooding.Interface.DataModule
 {
     /// <summary>
     /// Options for plot value field location
-    /// <para>===============================</para>
     /// </summary>
     public enum InterpolationOption
     {
         /// <summary>
         /// Discrete values.
-        /// <para>===============================</para>
         /// </summary>
         DiscreteValues,
         /// <summary>
         /// Interpolated values.
-        /// <para>===============================</para>
         /// </summary>
         InterpolatedValues
 
